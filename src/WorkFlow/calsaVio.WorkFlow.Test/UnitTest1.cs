@@ -17,7 +17,9 @@ namespace calsaVio.WorkFlow.Test
             Guid.TryParse("75419EA1-88CC-4983-A2A3-8B91ED1D2FE1", out workflow_template_id);
             Guid parent_workflow_instance_id = Guid.Empty; Guid.TryParse("", out parent_workflow_instance_id);
             Guid parent_work_id = Guid.Empty; Guid.TryParse("43873DAD-D414-4E9A-AAB9-825504E42835", out parent_work_id);
-            workflow.start(workflow_template_id, Guid.Empty, parent_work_id, parent_work_id);
+            v_t_wf_workflow_instance_data workflowInstance = workflow.start(workflow_template_id, Guid.Empty, parent_work_id, parent_work_id);
+            Assert.AreNotEqual(Guid.Empty, workflowInstance.workflow_instance_id);
+            Assert.AreEqual(workflow_template_id, workflowInstance.workflow_template_id);
 
         }
 
@@ -28,7 +30,8 @@ namespace calsaVio.WorkFlow.Test
             Guid.TryParse("75419EA1-88CC-4983-A2A3-8B91ED1D2FE1", out workflow_template_id);
             Guid parent_workflow_instance_id = Guid.Empty; Guid.TryParse("", out parent_workflow_instance_id);
             Guid parent_work_id = Guid.Empty; Guid.TryParse("43873DAD-D414-4E9A-AAB9-825504E42835", out parent_work_id);
-            workflow.start(workflow_template_id, Guid.Empty, parent_work_id, parent_work_id);
+            v_t_wf_workflow_instance_data workflowInstance = workflow.start(workflow_template_id, Guid.Empty, parent_work_id, parent_work_id);
+            Assert.AreEqual(parent_work_id.ToString(), workflowInstance.data_id);
 
         }
 
@@ -48,6 +51,7 @@ namespace calsaVio.WorkFlow.Test
             workflowData.master_table = "v_t_wf_workflow_instance_data";
             workflowData.data_id = Guid.NewGuid().ToString();
             string cmdText = workflowData.getDataCommand();
+            Assert.AreEqual("select * from v_t_wf_workflow_instance_data where data_id = '" + workflowData.data_id + "'", cmdText);
         }
 
         [TestMethod()]
